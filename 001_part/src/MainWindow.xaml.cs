@@ -15,10 +15,10 @@ namespace RadioButtonProjekt
 
         private void HandleRadioButton(object sender, RoutedEventArgs e)
         {
-            RadioButton knapparnaVäljerTabber = (RadioButton)sender;
+            RadioButton valdKnapp = (RadioButton)sender;
 
-            val.Text = "Du har valt: " + knapparnaVäljerTabber.Name;
-            val.Text = val.Text + "\nGuppen heter: " + knapparnaVäljerTabber.GroupName;
+            val.Text = "Du har valt: " + valdKnapp.Name;
+            val.Text = val.Text + "\nGuppen heter: " + valdKnapp.GroupName;
         }
     }
 }
